@@ -81,7 +81,15 @@ namespace Assignment6
             // Create inputboxes that take in the name & grade
             string newStudent_name = Interaction.InputBox("Enter the new student's name:", "Enter Name", "", -1, -1);
 
-            double newStudent_Grade = Conversions.ToDouble(Interaction.InputBox("Enter the new student's grade:", "Enter Grade", "", -1, -1));
+            double newStudent_Grade;
+            try
+            {
+                newStudent_Grade = Conversions.ToDouble(Interaction.InputBox("Enter the new student's grade:", "Enter Grade", "", -1, -1));
+            }
+            catch (InvalidCastException) // Cancelled, or not a number: add no student
+            {
+                return;
+            }
 
             // Resize the arrays to accomodate the new index
             studentNames = (String[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)studentNames, new string[studentNames.Count() + 1]);

@@ -44,27 +44,44 @@ namespace Assignment6.Tests
             Assert.Equal(new[] { "Ann 90", "Dee 78" }, Listed("lstAboveAverage"));
         }
 
-        [Fact]
-        public void AddStudentAsksNameThenGradeAndWorksOutBestStudentsAgain()
+        // Clicks Add Student and answers each input box in turn; null presses Cancel.
+        void AddStudent(params string[] answers)
         {
-            var answers = new Queue<string>(new[] { "Fay", "99" });
+            var queue = new Queue<string>(answers);
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
                     var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
                     if (dialog == null) return;
-                    dialog.Controls.OfType<TextBox>().Single().Text = answers.Dequeue();
+                    var answer = queue.Dequeue();
+                    if (answer == null) { ((Button)dialog.CancelButton).PerformClick(); return; }
+                    dialog.Controls.OfType<TextBox>().Single().Text = answer;
                     ((Button)dialog.AcceptButton).PerformClick();
                 };
                 timer.Start();
                 ((Button)form.Controls["btnAddStudent"]).PerformClick();
             }
+            Assert.Empty(queue);
+        }
 
-            Assert.Empty(answers);
+        [Fact]
+        public void AddStudentAsksNameThenGradeAndWorksOutBestStudentsAgain()
+        {
+            AddStudent("Fay", "99");
+
             Assert.Equal("Fay 99", Listed("lstAll").Last());
             // The average is now 79: Dee drops out.
             Assert.Equal(new[] { "Ann 90", "Fay 99" }, Listed("lstAboveAverage"));
+        }
+
+        [Fact]
+        public void AddStudentCancelledAtTheGradeAddsNoStudent()
+        {
+            AddStudent("Fay", null);
+
+            Assert.Equal(new[] { "Ann 90", "Ben 60", "Cid 75", "Dee 78", "Eve 72" }, Listed("lstAll"));
+            Assert.Equal(new[] { "Ann 90", "Dee 78" }, Listed("lstAboveAverage"));
         }
     }
 }
