@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using Microsoft.VisualBasic; // IMPORTED to get the InputBox() function
+using Microsoft.VisualBasic; // to get the InputBox() function
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Assignment6
@@ -18,15 +18,11 @@ namespace Assignment6
             FindAboveAverage();
         }
 
-        // ADDED
         private void btnAddStudent_Click(object sender, EventArgs e)
         {
             AddNewStudent(); // Show a dialog box to add a student
             FindAboveAverage(); // Refresh the better-than-average box
         }
-
-
-        /////// REQUIRED: WRITE THESE THREE METHODS /////
 
         public void InitializeStudents()
         {
