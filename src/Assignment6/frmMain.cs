@@ -29,7 +29,7 @@ namespace Assignment6
             // Read in BOTH of the txt files at once into separate variables.
             string[] studentGradesStrings = File.ReadAllLines("studentGrades.txt");
 
-            studentGrades = new double[studentGradesStrings.Count() - 1 + 1];
+            studentGrades = new double[studentGradesStrings.Count()];
 
             studentNames = File.ReadAllLines("studentNames.txt");
 
@@ -88,8 +88,8 @@ namespace Assignment6
             }
 
             // Resize the arrays to accomodate the new index
-            studentNames = (String[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)studentNames, new string[studentNames.Count() + 1]);
-            studentGrades = (Double[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)studentGrades, new double[studentGrades.Count() + 1]);
+            studentNames = (string[])Utils.CopyArray(studentNames, new string[studentNames.Count() + 1]);
+            studentGrades = (double[])Utils.CopyArray(studentGrades, new double[studentGrades.Count() + 1]);
 
 
             // Add the student & grade to the arrays
