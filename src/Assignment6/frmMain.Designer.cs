@@ -15,9 +15,9 @@ namespace Assignment6 {
 
         internal virtual global::System.Windows.Forms.Label lblAll { get { return _lblAll; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _lblAll = value; } }
 
-        System.Windows.Forms.Label _Label1;
+        System.Windows.Forms.Label _lblAboveAverage;
 
-        internal virtual global::System.Windows.Forms.Label Label1 { get { return _Label1; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _Label1 = value; } }
+        internal virtual global::System.Windows.Forms.Label lblAboveAverage { get { return _lblAboveAverage; } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set { _lblAboveAverage = value; } }
 
         System.Windows.Forms.Button _btnAddStudent;
 
@@ -45,7 +45,7 @@ namespace Assignment6 {
             this.lstAboveAverage = new global::System.Windows.Forms.ListBox();
             this.lstAll = new global::System.Windows.Forms.ListBox();
             this.lblAll = new global::System.Windows.Forms.Label();
-            this.Label1 = new global::System.Windows.Forms.Label();
+            this.lblAboveAverage = new global::System.Windows.Forms.Label();
             this.btnAddStudent = new global::System.Windows.Forms.Button();
             this.SuspendLayout();
             //
@@ -74,14 +74,14 @@ namespace Assignment6 {
             this.lblAll.TabIndex = 2;
             this.lblAll.Text = "All Students";
             //
-            // Label1
+            // lblAboveAverage
             //
-            this.Label1.AutoSize = true;
-            this.Label1.Location = new global::System.Drawing.Point(182, 77);
-            this.Label1.Name = "Label1";
-            this.Label1.Size = new global::System.Drawing.Size(73, 13);
-            this.Label1.TabIndex = 3;
-            this.Label1.Text = "Best Students";
+            this.lblAboveAverage.AutoSize = true;
+            this.lblAboveAverage.Location = new global::System.Drawing.Point(182, 77);
+            this.lblAboveAverage.Name = "lblAboveAverage";
+            this.lblAboveAverage.Size = new global::System.Drawing.Size(73, 13);
+            this.lblAboveAverage.TabIndex = 3;
+            this.lblAboveAverage.Text = "Best Students";
             //
             // btnAddStudent
             //
@@ -98,7 +98,7 @@ namespace Assignment6 {
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(292, 355);
             this.Controls.Add(this.btnAddStudent);
-            this.Controls.Add(this.Label1);
+            this.Controls.Add(this.lblAboveAverage);
             this.Controls.Add(this.lblAll);
             this.Controls.Add(this.lstAll);
             this.Controls.Add(this.lstAboveAverage);
